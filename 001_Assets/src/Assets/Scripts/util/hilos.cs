@@ -1,0 +1,10 @@
+namespace hilos
+{
+	public enum hiloEstado
+	{
+		Corriendo
+		,Pause
+		,Cancelada
+		,Terminada 
+	};
+}

@@ -1,0 +1,5 @@
+public partial class S12 {
+public float[,] notas = new float[600,8];
+public float[] largoStar = new float[600];
+
+}
