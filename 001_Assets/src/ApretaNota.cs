@@ -716,7 +716,7 @@ public class ApretaNota : MonoBehaviour
 			{
 				staticVars.energia = 1;
 				elCore.energiaMC.scaleY = 0f;
-				elCore.finCancion(acabose: false);
+				elCore.finCancion(pasada: false);
 			}
 		}
 		else

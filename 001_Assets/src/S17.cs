@@ -1,5 +1,7 @@
 public partial class S17
 {
+    public float[,] notas = new float[600, 8];
+    public float[] largoStar = new float[600];
     public void normal()
     {
         notas[0, 0] = 2.53125f;

@@ -1,4 +1,3 @@
-using LibUniSWF;
 
 public partial class S5
 {

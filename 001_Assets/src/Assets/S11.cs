@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using LibUniSWF;
 using UnityEngine;
 
 public partial class S11

@@ -1,4 +1,4 @@
-public partial class S18 : Song
+public partial class S18
 {
 	public void easy()
 	{

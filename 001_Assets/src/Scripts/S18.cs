@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class S18 {
+public partial class S18 {
 	
 	public float[,] notas = new float[600, 8];
 	public float[] largoStar = new float[600];

@@ -2,7 +2,6 @@ using UnityEngine;
 using pumpkin.events;
 using pumpkin.display;
 using pumpkin.text;
-using UnityEngine.SocialPlatforms;
 public partial class UniSwfControl : MonoBehaviour {
 	
 

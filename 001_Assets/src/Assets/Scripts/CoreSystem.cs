@@ -4,7 +4,6 @@ using System.Collections;
 using pumpkin.swf;
 using pumpkin.display;
 using pumpkin.text;
-using pumpkin.geom;
 using pumpkin.events;
 
 public class CoreSystem : MonoBehaviour {

@@ -1,16 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Pumpkin.Events;
-using Pumpkin.XFL;
 using pumpkin;
 using pumpkin.display;
 using pumpkin.events;
-using pumpkin.geom;
 using pumpkin.swf;
 using pumpkin.text;
-using pumpkin.tweens;
-using pumpkin.utils;
 using UnityEngine;
 
 public class PlayVideo : MonoBehaviour {

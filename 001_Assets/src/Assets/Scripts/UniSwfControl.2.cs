@@ -4,7 +4,6 @@ using pumpkin.display;
 using pumpkin.events;
 using pumpkin.text;
 using pumpkin.swf;
-using pumpkin.geom;
 
 public partial class UniSwfControl : MonoBehaviour
 {

@@ -4,7 +4,6 @@ using UnityEngine;
 using pumpkin.display;
 using pumpkin.events;
 using pumpkin.text;
-using pumpkin.net;
 
 public partial class UniSwfControl : MonoBehaviour {
 	

@@ -1,8 +1,6 @@
 using UnityEngine;
 using pumpkin.display;
 using pumpkin.events;
-using pumpkin.display.mcanimators;
-using pumpkin.external;
 
 public partial class UniSwfControl : MonoBehaviour
 {

@@ -8,4 +8,10 @@ public partial class S19
 	{
 
 	}
+
+	// the normal chart is missing from the sources: a blank chart, the end marker only
+	public void normal ()
+	{
+		notas[0,0] = -1;
+	}
 }

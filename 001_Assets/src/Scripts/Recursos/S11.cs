@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class S11 : S1_base_fnf {
+public partial class S11 {
 public void easy() {        
 notas[0,0]=12.15625F;
 notas[0,1]=2F;

@@ -1,22 +1,17 @@
 using UnityEngine;
 using System.Security.Cryptography;
-using Facebook;
-using Facebook.MiniJSON;
 using pumpkin.display;
 using pumpkin.swf;
-using pumpkin.geom;
 using pumpkin.text;
 using pumpkin.events;
-using pumpkin.external;
 using UniSwfEvent = pumpkin.events.EventDispatcher.EventCallback;
-using keepCases._Variables;
 
 public partial class UniSwfControl : MonoBehaviour {
 	void llamarAbout()
 	{ 
 		stage.addChild(aboutMC);
 		aboutMC.getChildByName<MovieClip>("aboutAux").gotoAndPlay("animINI");
-		if(PlayerPrefs.GetInt("enviaLikehttps://www.facebook.com/277125819057891") == 1)
+		if(PlayerPrefs.GetInt("enviaLike" + santaUrl) == 1)
 		{
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p1").getChildByName<MovieClip>("coinsMC").getChildByName<TextField>("texto").text = Textos.DONE;
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p1").getChildByName<MovieClip>("barraMC").gotoAndStop(3);
@@ -28,7 +23,7 @@ public partial class UniSwfControl : MonoBehaviour {
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p1").getChildByName<MovieClip>("coinsMC").getChildByName<TextField>("texto").text = "1000";
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p1").getChildByName<MovieClip>("barraMC").gotoAndStop(1);
 		}
-		if(PlayerPrefs.GetInt("enviaLikehttps://www.facebook.com/191213859274") == 1)
+		if(PlayerPrefs.GetInt("enviaLike" + obsadexUrl) == 1)
 		{
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p2").getChildByName<MovieClip>("coinsMC").getChildByName<TextField>("texto").text = Textos.DONE;
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p2").getChildByName<MovieClip>("barraMC").gotoAndStop(3);
@@ -40,7 +35,7 @@ public partial class UniSwfControl : MonoBehaviour {
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p2").getChildByName<MovieClip>("coinsMC").getChildByName<TextField>("texto").text = "3000";
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p2").getChildByName<MovieClip>("barraMC").gotoAndStop(1);
 		}
-		if(PlayerPrefs.GetInt("enviaLikehttps://www.facebook.com/169178523144223") == 1)
+		if(PlayerPrefs.GetInt("enviaLike" + zennetroUrl) == 1)
 		{
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p3").getChildByName<MovieClip>("coinsMC").getChildByName<TextField>("texto").text = Textos.DONE;
 			aboutMC.getChildByName<MovieClip>("aboutAux").getChildByName<MovieClip>("botones").getChildByName<MovieClip>("p3").getChildByName<MovieClip>("barraMC").gotoAndStop(3);

@@ -1,4 +1,4 @@
-public partial class S21 : STATE
+public partial class S21
 {
 	public void hard()
 	{

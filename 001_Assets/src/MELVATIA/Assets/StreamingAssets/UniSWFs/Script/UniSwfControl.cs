@@ -2,9 +2,7 @@ using UnityEngine;
 using pumpkin.display;
 using pumpkin.swf;
 using pumpkin.events;
-using pumpkin.external;
 using pumpkin.text;
-using pumpkin.data;
 
 
 //METODOS QUE SE USAN EN EL FLASHCONTROL (PARA ACCEDER A LA LIBRERIA DEL SWF)
