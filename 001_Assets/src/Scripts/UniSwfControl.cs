@@ -259,6 +259,7 @@ public partial class UniSwfControl : MonoBehaviour {
 				llamaCutScene(5);		
 			}
 		}
+		MainMC.getChildByName<MovieClip>("coins").getChildByName<MovieClip>("t1").getChildByName<TextField>("texto").text = PlayerPrefs.GetInt("COINS").ToString();
 		Textos.ELTIP=UnityEngine.Random.Range(0,3);
 		GameObject.Find("tip").GetComponent<MovieClipBehaviour>().movieClip.getChildByName<TextField>("texto").text=Textos.TIP[Textos.ELTIP];
 		

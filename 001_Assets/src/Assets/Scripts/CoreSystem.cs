@@ -332,7 +332,7 @@ public class CoreSystem : MonoBehaviour {
 		if(maspoints == 0){
 			Hud.getChildByName<MovieClip>("powerups").getChildByName<MovieClip>("u1").visible = false;
 		}else{
-			Hud.getChildByName<MovieClip>("powerups").getChildByName<MovieClip>("u1").getChildByName<TextField>("texto").text = (maspoints * 100).ToString() + "%";
+			Hud.getChildByName<MovieClip>("powerups").getChildByName<MovieClip>("u1").getChildByName<TextField>("texto").text = (maspoints * 100).ToString("G7") + "%";
 		}
 		if(notasBackup == 0){
 			Hud.getChildByName<MovieClip>("powerups").getChildByName<MovieClip>("u2").visible = false;

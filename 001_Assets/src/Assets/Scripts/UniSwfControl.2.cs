@@ -113,7 +113,7 @@ public partial class UniSwfControl : MonoBehaviour
     void MostrarOpciones(CEvent e)
     {
         GameObject.Find("selectSound").GetComponent<AudioSource>().Play();
-        MainMC.getChildByName<MovieClip>("panelOP").getChildByName<MovieClip>("volume").getChildByName<TextField>("texto").text = (AudioListener.volume*100).ToString()+"%";
+        MainMC.getChildByName<MovieClip>("panelOP").getChildByName<MovieClip>("volume").getChildByName<TextField>("texto").text = Mathf.Round(AudioListener.volume*100).ToString()+"%";
         MainMC.getChildByName<MovieClip>("panelOP").getChildByName<MovieClip>("tituloItem").getChildByName<TextField>("texto").text = "SETTINGS";
         MainMC.getChildByName<MovieClip>("panelOP").visible = true;
         MainMC.getChildByName<MovieClip>("panelOP").x = 0;
