@@ -162,7 +162,7 @@ namespace Example
 				case "hold": Hold(Key(rest)); return "";
 				case "release": Release(Key(rest)); return "";
 				case "tap": Tap(); return "";
-				case "click": Click(rest); return "";
+				case "click": if (rest.Length == 0) { Engine.MouseDown(0); Step(); } else Click(rest); return "";
 				case "drag": Drag(w[1], Number(w, 2), w.Length > 3 ? (int)Number(w, 3) : 10); return "";
 				case "goto": Goto(w[1], w[2]); return "";
 				case "show": return Show(rest.Length == 0 ? null : rest);
