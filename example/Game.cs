@@ -41,7 +41,7 @@ namespace Example
 			foreach (Type t in assembly.GetTypes()) {
 				if (t.IsGenericTypeDefinition || t.Name.StartsWith("<") || t.IsDefined(typeof(CompilerGeneratedAttribute), false)) continue;
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (!f.IsLiteral && !f.IsInitOnly && !f.IsDefined(typeof(CompilerGeneratedAttribute), false))
+					if (!f.IsLiteral && !f.IsInitOnly)
 						f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
 				if (t.TypeInitializer != null) ((delegate*<void>)t.TypeInitializer.MethodHandle.GetFunctionPointer())();
 			}

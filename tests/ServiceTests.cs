@@ -92,6 +92,7 @@ public class ServiceTests
 	{
 		var g = new Example.Game(null, TextWriter.Null);
 		PlayerPrefs.SetInt("COINS", 100);
+		Assert.Equal(-1, IABAndroidEventListener.tipoIAP);	// idle, as the menu reads it each frame
 
 		IABAndroid.purchaseProduct("com.meldevo.santarockstar.inapp.coinspack1");
 		Assert.Equal(-2, IABAndroidEventListener.tipoIAP);

@@ -7,7 +7,7 @@ public static class FLURRY
 	// What happened, for tests to read: the API key given, whether a session is open, the events logged.
 	public static string apiKey;
 	public static bool enSesion;
-	public static readonly List<string> eventos = new List<string>();
+	public static List<string> eventos = new List<string>();
 
 	// Starts Flurry with the app's key and opens a session.
 	public static void instance(string clave)

@@ -39,30 +39,17 @@ namespace Facebook
 			puntajes[nombre] = new Puntaje(nombre, puntos);
 		}
 
-		// A test starts over: nothing kept, nothing refused, nobody signed in.
-		public static void testReiniciar()
-		{
-			testRechaza = false;
-			paginasGustadas.Clear();
-			puntajes.Clear();
-			publicaciones.Clear();
-			invitaciones.Clear();
-			iniciado = false;
-			conectado = false;
-			PlayerPrefs.SetInt(claveSesion, 0);
-		}
-
 		// The local player.
 		public const string idJugador = "local";
 		public const string nombreJugador = "Player";
 
 		// What the game sent: feed posts and app requests, for tests to read.
-		public static readonly List<string> publicaciones = new List<string>();
-		public static readonly List<string> invitaciones = new List<string>();
+		public static List<string> publicaciones = new List<string>();
+		public static List<string> invitaciones = new List<string>();
 
 		private const string claveSesion = "FB.sesion";
-		private static readonly HashSet<string> paginasGustadas = new HashSet<string>();
-		private static readonly Dictionary<string, Puntaje> puntajes = new Dictionary<string, Puntaje>();
+		private static HashSet<string> paginasGustadas = new HashSet<string>();
+		private static Dictionary<string, Puntaje> puntajes = new Dictionary<string, Puntaje>();
 		private static bool iniciado;
 		private static bool conectado;
 

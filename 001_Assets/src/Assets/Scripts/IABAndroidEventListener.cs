@@ -1,7 +1,7 @@
 using UnityEngine;
 
 //escucha los resultados de las compras del plug-in de pagos; se registra la primera vez que se lee o se pone
-//tipoIAP (el menu lo lee en cada cuadro) y el plug-in le entrega los resultados que llegaron antes
+//tipoIAP (el menu lo lee en cada cuadro, antes de que el jugador pueda comprar)
 public static class IABAndroidEventListener {
 	private static int tipo = -1;
 	private static bool registrado = false;
