@@ -104,8 +104,6 @@ namespace UnityEngine
 				if (!o.destroyed && o.name == name && o.activeInHierarchy) return o;
 			return null;
 		}
-		public static IEnumerable<GameObject> Objects { get { foreach (GameObject o in objects) if (!o.destroyed) yield return o; } }
-		public static bool Active(GameObject o) { return !Object.IsNull(o) && o.activeInHierarchy; }
 		public static string Playing(Animation a) { return a.playing; }	// the clip an animation plays, null when none
 		public static int Emitted(ParticleSystem p) { return p.emitted; }	// particles emitted so far
 

@@ -33,9 +33,8 @@ namespace pumpkin
 		// the host moves the playhead by hand, as the animation would: the script there runs
 		public static void Arrive(MovieClipPlayer clip, string to) { clip.Reach(to); }
 
-		// the host's looks and touches: the playhead ("label", or the frame number), whether it plays, the children, an event
+		// the host's looks and touches: the playhead ("label", or the frame number), the children, an event
 		public static string Playhead(MovieClipPlayer clip) { return clip.currentLabel ?? clip.currentFrame.ToString(); }
-		public static bool IsPlaying(MovieClipPlayer clip) { return clip.isPlaying; }
 		public static List<DisplayObject> Children(DisplayObjectContainer c) { return new List<DisplayObject>(c.children); }
 		public static void Dispatch(DisplayObject d, string mouseEventType) { d.Dispatch(new events.MouseEvent(mouseEventType, d)); }
 
