@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
+using Facebook;
 using pumpkin;
 using pumpkin.display;
 using pumpkin.events;
@@ -16,15 +17,12 @@ namespace Example
 {
 	public class Game
 	{
-		// the prefs file: SANTAROCKSTAR_PREFS, else santarockstar.prefs in the working folder
-		public static string DefaultPrefs { get { return Environment.GetEnvironmentVariable("SANTAROCKSTAR_PREFS") ?? "santarockstar.prefs"; } }
-
 		// A fresh engine: no objects, time 0, the scene table, the prefs of that file (null: in memory, empty),
 		// script output to log (null: the console). Nothing is loaded until Start.
 		// The game's and the plug-ins' static fields start over too, as when the app is launched again.
-		public Game(string prefsFile = null, TextWriter log = null, int seed = 0)
+		public Game(string prefsFile = null, TextWriter log = null)
 		{
-			Engine.Reset(prefsFile, seed);
+			Engine.Reset(prefsFile);
 			SwfHost.Reset();
 			FreshStatics(typeof(CoreSystem).Assembly);
 			FreshStatics(typeof(FLURRY).Assembly);
@@ -107,7 +105,7 @@ namespace Example
 			Engine.MouseDown(0);
 			SwfHost.Dispatch(d, MouseEvent.MOUSE_DOWN);
 			Step();
-			for (int i = 0; i < frames; i++) { Engine.MouseMove(dx, 0); Step(); }
+			for (int i = 0; i < frames; i++) { Engine.MouseMove(dx); Step(); }
 			SwfHost.Dispatch(d, MouseEvent.MOUSE_UP);
 			Step();
 		}
@@ -166,6 +164,7 @@ namespace Example
 				case "drag": Drag(w[1], Number(w, 2), w.Length > 3 ? (int)Number(w, 3) : 10); return "";
 				case "goto": Goto(w[1], w[2]); return "";
 				case "show": return Show(rest.Length == 0 ? null : rest);
+				case "like": Engine.Away = url => { FB.jugadorDaLike(url); Engine.Away = null; }; return "";
 				default: return "unknown command: " + w[0] + "\n";
 				}
 			}

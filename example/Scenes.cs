@@ -43,12 +43,13 @@ namespace Example
 				Obj("trineo").AddComponent<controlaTrineo>();
 				for (int i = 1; i <= 4; i++) Obj("l" + i).AddComponent<ParticleSystem>();
 				GameObject regalo = Obj("regalo");
+				regalo.transform.rotation = Quaternion.Euler(0, 0, 225);	// heads down and to the right, as its wrap expects
 				Obj("caja", regalo);
 				Obj("fueguito", regalo).AddComponent<fueguitoRegalo>();
 				GameObject santa = Obj("santaBG");
 				GameObject fondoSanta = Obj("mainBG_santa", santa);
-				Obj("rayo", fondoSanta).AddComponent<AnimaSprites>();
-				Obj("guitarra", fondoSanta).AddComponent<AnimaSprites>();
+				Obj("rayo", fondoSanta).AddComponent<AnimaSprites>().prefijo = "rayo";
+				Obj("guitarra", fondoSanta).AddComponent<AnimaSprites>().prefijo = "guitarra";
 				Obj("Luz Rayo", santa).AddComponent<Light>();
 				santa.AddComponent<rayoSanta>();
 				break;

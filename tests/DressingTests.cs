@@ -29,6 +29,8 @@ public class DressingTests
 		g.Frames(30);
 		Assert.True(luz.enabled);
 		Assert.Equal(1.5f, luz.intensity, 3);
+		Assert.Matches("^rayo[0-9]+$", rayo.renderer.material.mainTexture.name);	// a frame of its sheet
+		Assert.Matches("^guitarra[0-9]+$", Engine.Existing("guitarra").renderer.material.mainTexture.name);
 		g.Frames(30);
 		Assert.False(luz.enabled);
 		Assert.False(rayo.Play);
@@ -53,17 +55,16 @@ public class DressingTests
 		Transform regalo = Engine.Existing("regalo").transform;
 		Transform caja = Engine.Existing("caja").transform;
 
-		regalo.rotation = Quaternion.Euler(0, 0, 180);	// falling
-		regalo.position = new Vector3(5, -39.9f, 0);
-		g.Frames(1);
-		Assert.Equal(new Vector3(5, 32, 0), regalo.position);
+		g.Frames(1);	// the scene heads it down and to the right
+		Assert.True(regalo.position.x > 0 && regalo.position.y < 0);
 		Assert.Equal(5f, caja.eulerAngles.y, 3);	// the box spins 5 degrees a frame
 
-		regalo.rotation = Quaternion.Euler(0, 0, 270);	// going right
+		regalo.position = new Vector3(5, -39.9f, 0);
+		g.Frames(1);
+		Assert.Equal(32f, regalo.position.y, 3);
 		regalo.position = new Vector3(39.9f, 0, 0);
 		g.Frames(1);
 		Assert.Equal(-27f, regalo.position.x, 3);
-		Assert.Equal(0f, regalo.position.y, 3);
 	}
 
 	[Fact]

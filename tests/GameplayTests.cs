@@ -22,6 +22,7 @@ public class GameplayTests
 		g = new Game(log: TextWriter.Null);
 		staticVars.numCancion = numCancion;
 		staticVars.dificultad = dificultad;
+		Textos.en();	// as the menu does
 		antes?.Invoke();
 		g.Start("GuitarraControl");
 		g.Step();
@@ -297,6 +298,7 @@ public class GameplayTests
 		Assert.Equal(puntos.ToString(), g.Text("_YOUROCK/mc/mc8/texto"));
 		Assert.Equal(conBonus.ToString(), g.Text("_YOUROCK/mc/mcU1/score/texto"));
 		Assert.Equal("95%", g.Text("_YOUROCK/mc/mc9/texto"));
+		Assert.Equal("56", g.Text("_YOUROCK/mc/mc10/texto"));	// max combo: the last run, notes 49 to 104
 		Assert.Equal("100", g.Text("_YOUROCK/mc/mc11/texto"));
 		Assert.Equal("5", g.Text("_YOUROCK/mc/mc12/texto"));
 		Assert.Equal(new[] { "star3" }, new[] { 1, 2, 3, 4, 5 }.Select(n => "star" + n).Where(s => Muestra("_YOUROCK/mc/mc13/" + s)));

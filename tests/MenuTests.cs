@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Example;
 using Facebook;
@@ -12,8 +13,8 @@ public class MenuTests
 	const string Coins = "MAIN/coins/t1/texto";
 	const string Santa = "https://www.facebook.com/page-example-1";
 
-	// a fresh game: set prefs, statics and hooks on it, then Start
-	static Game New() { return new Game(null, TextWriter.Null); }
+	// a fresh game, Facebook started as the intro starts it: set prefs, statics and hooks on it, then Start
+	static Game New() { var g = new Game(null, TextWriter.Null); obsadexFacebook.Instance.init(); return g; }
 	static Game Menu(Game g) { g.Start("mainMenu"); g.Wait(1); return g; }
 	static string Label(Game g, string path) { return SwfHost.Playhead((MovieClipPlayer)g.Find(path)); }
 	static bool Shown(Game g, string path) { DisplayObject d = g.Find(path); return d != null && g.Shown(d); }
@@ -86,8 +87,10 @@ public class MenuTests
 		PlayerPrefs.SetInt("1VIDEO1MOSTRADO", 2);
 		PlayerPrefs.SetInt("1ScoreS1", 100);
 		PlayerPrefs.SetInt("1ScoreS2", 100);
+		PlayerPrefs.SetInt("guitarraEquipada", 5);	// the Gold Power Guitar
 		Menu(g);
 		ToMap(g, "MAIN/btn_5");
+		Assert.Equal("15%", g.Text("MAIN/upgrades/u1/texto"));	// the upgrades summary
 		Click(g, "MAIN/btn/s2c");
 		Assert.Null(g.Find("MAIN/btn_x"));
 
@@ -179,7 +182,7 @@ public class MenuTests
 	{
 		Game g = Menu(New());
 		Click(g, "MAIN/fb");	// signed in: 5000
-		Engine.Away = url => FB.testDaLike(url);	// the player likes the page that opens
+		g.Command("like");	// the player likes the page that opens
 		Click(g, "MAIN/btn_2");
 		Click(g, "aboutMC/aboutAux/botones/p1/barraMC");
 		Assert.Equal(Santa, Engine.OpenedUrls[0]);
@@ -308,6 +311,7 @@ public class MenuTests
 		if (xperia) PlayerPrefs.SetInt("activaXperia", 1);
 		staticVars.numCancion = 6;
 		staticVars.dificultad = 1;
+		Textos.en();	// as the menu does
 		g.Start("GuitarraControl");
 		g.Wait(9);
 		Assert.NotNull(g.Find("_YOUROCK"));
@@ -317,6 +321,16 @@ public class MenuTests
 	[Fact]
 	public void M9_XperiaOnly_GivesOutfit3AndDoubleCoins()
 	{
+		// the Xperia build: the start with --xperia shows its splash
+		string archivo = Path.GetTempFileName();
+		TextWriter consola = Console.Out;
+		Console.SetOut(TextWriter.Null);
+		Console.SetIn(new StringReader("wait 1"));
+		Program.Main(new[] { "--prefs", archivo, "--xperia" });
+		Console.SetOut(consola);
+		File.Delete(archivo);
+		Assert.Equal("obsadexZennetroXperia", Engine.Playing(Engine.Existing("splash").animation));
+
 		Game g = Menu(New());
 		Click(g, "MAIN/newsf");
 		Assert.False(Shown(g, "MAIN/faltanCoins"));

@@ -52,7 +52,7 @@ public class ServiceTests
 		g.Frames(1);
 		Assert.Equal(2, fb.peticionLike1);
 		// liked: 1000 coins once
-		FB.testDaLike(santaUrl);
+		FB.jugadorDaLike(santaUrl);
 		for (int i = 0; i < 2; i++) {
 			fb.StartCoroutine(fb.shareLike(santaUrl, false));
 			g.Frames(1);
@@ -68,7 +68,7 @@ public class ServiceTests
 	{
 		var g = new Example.Game(null, TextWriter.Null);
 		FB.testRechaza = true;
-		FB.testDaLike(santaUrl);
+		FB.jugadorDaLike(santaUrl);
 		obsadexFacebook fb = obsadexFacebook.Instance;
 		fb.init();
 

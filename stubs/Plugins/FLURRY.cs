@@ -4,15 +4,13 @@ using UnityEngine;
 
 public static class FLURRY
 {
-	// What happened, for tests to read: the API key given, whether a session is open, the events logged.
-	public static string apiKey;
+	// What happened, for tests to read: whether a session is open, the events logged.
 	public static bool enSesion;
 	public static List<string> eventos = new List<string>();
 
 	// Starts Flurry with the app's key and opens a session.
 	public static void instance(string clave)
 	{
-		apiKey = clave;
 		startSession();
 	}
 

@@ -18,20 +18,14 @@ namespace Facebook
 		}
 	}
 
-	// Signs in the local player when the game asks (unless a test makes it refuse), keeps the scores,
-	// feed posts and app requests that the game sends and answers from them. A page counts as liked
-	// only when a test likes it. The session is kept in PlayerPrefs, as the SDK keeps its token.
+	// Signs in the local player when the game asks (unless a test makes it refuse), keeps the scores
+	// and app requests that the game sends and answers from them. A page counts as liked once the
+	// player likes it at the page. The session is kept in PlayerPrefs, as the SDK keeps its token.
 	public static class FB
 	{
 		// Test hooks: never set by the game or the example.
 		// While true, sign-in, posts, scores and requests are refused.
 		public static bool testRechaza;
-
-		// A test likes a page.
-		public static void testDaLike(string url)
-		{
-			paginasGustadas.Add(url);
-		}
 
 		// A test gives a friend's score.
 		public static void testAgregaPuntaje(string nombre, int puntos)
@@ -43,9 +37,14 @@ namespace Facebook
 		public const string idJugador = "local";
 		public const string nombreJugador = "Player";
 
-		// What the game sent: feed posts and app requests, for tests to read.
-		public static List<string> publicaciones = new List<string>();
+		// What the game sent: app requests, for tests to read.
 		public static List<string> invitaciones = new List<string>();
+
+		// The player likes a page, at the page (outside the game: the host's side).
+		public static void jugadorDaLike(string url)
+		{
+			paginasGustadas.Add(url);
+		}
 
 		private const string claveSesion = "FB.sesion";
 		private static HashSet<string> paginasGustadas = new HashSet<string>();
@@ -114,7 +113,6 @@ namespace Facebook
 			bool ok = IsLoggedIn && !testRechaza;
 			if (ok)
 			{
-				publicaciones.Add(mensaje);
 				Debug.Log("Facebook: posted: " + mensaje);
 			}
 			if (alTerminar != null)

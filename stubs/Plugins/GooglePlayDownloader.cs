@@ -17,12 +17,6 @@ public static class GooglePlayDownloader
 	private static bool descargando;
 	private static float inicioDescarga;
 
-	// Test hook: the main expansion file is already on the device.
-	public static void testPoneObb()
-	{
-		escribeObb();
-	}
-
 	public static bool RunningOnAndroid()
 	{
 		return testEnAndroid;

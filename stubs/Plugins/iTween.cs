@@ -24,7 +24,6 @@ public class iTween : MonoBehaviour
 			return;
 		iTween tween = target.AddComponent<iTween>();
 		tween.rota = rota;
-		tween.nombre = args.Contains("name") ? (string)args["name"] : string.Empty;
 		tween.espera = args.Contains("delay") ? aFloat(args["delay"]) : 0f;
 		tween.duracion = args.Contains("time") ? aFloat(args["time"]) : 1f;
 		tween.curva = args.Contains("easetype") ? (string)args["easetype"] : "linear";
@@ -42,7 +41,6 @@ public class iTween : MonoBehaviour
 	}
 
 	private bool rota;
-	private string nombre;
 	private float espera;
 	private float duracion;
 	private string curva;

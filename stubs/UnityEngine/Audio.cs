@@ -19,7 +19,7 @@ namespace UnityEngine
 		internal override void Cloned() { playing = paused = false; at = 0; }
 
 		public bool isPlaying { get { return playing; } }
-		public float time { get { return at; } set { at = value; } }
+		public float time { get { return at; } }
 
 		// after Pause, Play goes on from where it was; else from the start
 		public void Play()

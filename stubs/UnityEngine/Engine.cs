@@ -43,7 +43,7 @@ namespace UnityEngine
 		static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>(), keysUp = new HashSet<KeyCode>();
 		static readonly bool[] buttonsDown = new bool[3];
 		static bool touching, resume;
-		static float moveX, moveY;
+		static float moveX;
 		static double gameTime;
 		static long sequence;
 
@@ -51,7 +51,7 @@ namespace UnityEngine
 		class Invocation { public MonoBehaviour owner; public string method; public double due; public long seq; }
 
 		// everything back to the start: no objects, time 0, the given prefs file (null: kept in memory only), Random seeded
-		public static void Reset(string prefsFile = null, int seed = 0)
+		public static void Reset(string prefsFile = null)
 		{
 			foreach (GameObject o in objects) {
 				o.destroyed = true;
@@ -62,7 +62,7 @@ namespace UnityEngine
 			keysDown.Clear(); keysUp.Clear(); Input.down.Clear(); Input.up.Clear();
 			for (int b = 0; b < 3; b++) buttonsDown[b] = Input.mouseDown[b] = false;
 			touching = resume = false;
-			moveX = moveY = Input.mouseX = Input.mouseY = 0;
+			moveX = Input.mouseX = 0;
 			Input.touches = 0;
 			gameTime = 0; sequence = 0;
 			Time.now = Time.delta = 0;
@@ -70,9 +70,8 @@ namespace UnityEngine
 			Frame = 0; Quitted = false; Level = null;
 			AudioListener.volume = 1;
 			RenderSettings.ambientLight = new Color(0, 0, 0);
-			QualitySettings.level = 0;
 			Application.targetFrameRate = -1;
-			Random.source = new System.Random(seed);
+			Random.source = new System.Random(0);
 			BuildScene = null;
 			Scenes = new List<string>();
 			ClipLengths = new Dictionary<string, float>(); DefaultClipLength = 1;
@@ -90,7 +89,7 @@ namespace UnityEngine
 		public static void KeyDown(KeyCode key) { keysDown.Add(key); }
 		public static void KeyUp(KeyCode key) { keysUp.Add(key); }
 		public static void MouseDown(int button = 0) { buttonsDown[button] = true; }	// the button goes down in the next frame
-		public static void MouseMove(float dx, float dy) { moveX = dx; moveY = dy; }	// Mouse X/Y axes for the next frame
+		public static void MouseMove(float dx) { moveX = dx; }	// the Mouse X axis for the next frame
 		public static void Touch(bool down)	// a finger on the screen from the next frame (and the mouse button 0 Unity makes of it), or off
 		{
 			touching = down;
@@ -107,7 +106,7 @@ namespace UnityEngine
 		public static string Playing(Animation a) { return a.playing; }	// the clip an animation plays, null when none
 		public static int Emitted(ParticleSystem p) { return p.emitted; }	// particles emitted so far
 
-		// one frame (the example's Game.Step also moves the uniSWF stand-in's timelines: SwfHost.Tick): input, time, audio and animations, Start, Update, coroutines, Invoke, LateUpdate, then the end of frame
+		// one frame (the example's Game.Step also moves the uniSWF stand-in's timelines: SwfHost.Tick): input, time, audio and animations, Start, Update, coroutines, Invoke, then the end of frame
 		public static void Step()
 		{
 			if (Quitted) return;
@@ -123,8 +122,8 @@ namespace UnityEngine
 				buttonsDown[b] = false;
 			}
 			Input.touches = touching ? 1 : 0;
-			Input.mouseX = moveX; Input.mouseY = moveY;
-			moveX = moveY = 0;
+			Input.mouseX = moveX;
+			moveX = 0;
 
 			foreach (Component c in ticking.ToArray())
 				if (!c.destroyed) c.Tick(Time.delta);
@@ -137,7 +136,6 @@ namespace UnityEngine
 			RunAll("Update");
 			RunRoutines();
 			RunInvokes();
-			RunAll("LateUpdate");
 			EndOfFrame();
 
 			Input.down.Clear(); Input.up.Clear();
@@ -304,7 +302,6 @@ namespace UnityEngine
 				if (r.owner.destroyed || (r.owner.owner != null && r.owner.owner.destroyed)) { r.handle.done = true; continue; }
 				if (r.owner.owner != null && !r.owner.owner.activeInHierarchy) continue;
 				bool ready = r.wait is WaitForSeconds ? gameTime >= r.until - 1e-6
-					: r.wait is Coroutine c ? c.done
 					: r.wait is WWW www ? www.isDone
 					: true;
 				if (ready) Advance(r);

@@ -55,7 +55,6 @@ namespace UnityEngine
 
 		// calls the method on every script of this object, by reflection
 		public void SendMessage(string methodName) { Engine.Send(this, methodName, new object[0]); }
-		public void SendMessage(string methodName, object value) { Engine.Send(this, methodName, new[] { value }); }
 
 		public Animation animation { get { return GetComponent<Animation>(); } }
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }

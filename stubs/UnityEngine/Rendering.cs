@@ -67,7 +67,6 @@ namespace UnityEngine
 
 	public static class QualitySettings
 	{
-		internal static int level;
-		public static void SetQualityLevel(int index) { level = index; }
+		public static void SetQualityLevel(int index) { }
 	}
 }

@@ -487,8 +487,8 @@ public class CoreSystem : MonoBehaviour {
 	private	void apareceHudScore(){
 		
 		staticVars.canciones[staticVars.numCancion] = null;		
-		if(staticVars.maxStreak == 0)
-			staticVars.maxStreak = staticVars.conteoNotasApretadas;		
+		if(staticVars.maxStreak < staticVars.streak)
+			staticVars.maxStreak = staticVars.streak;		
 		int porcentajeGrade = Mathf.FloorToInt( ((float) staticVars.conteoNotasApretadas / (float) staticVars.conteoNotasTotales) * 100);
 		float newscore = Mathf.Round(staticVars.score * (1 + maspoints));
 		int newacurracy = Mathf.FloorToInt( ( (float) (staticVars.conteoNotasApretadas + notasBackup ) / (float) staticVars.conteoNotasTotales) * 100) ;

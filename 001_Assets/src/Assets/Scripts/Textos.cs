@@ -84,10 +84,6 @@ public static class Textos {
 	public static string[,] stages = new string[2, 2];
 	public static string[,] mascoins = new string[7, 2];
 
-	static Textos(){
-		en();
-	}
-
 	public static void en(){
 		ABOUT = "About";
 		ABOUTLIKE1 = "Like Santa Rockstar on Facebook";

@@ -51,7 +51,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//conecta al jugador: la primera vez gana 5000 monedas
 	public void login(){
-		iniciado();
 		FB.Login(delegate(bool ok){
 			if(!ok){
 				Debug.Log("obsadexFacebook: login failed");
@@ -68,7 +67,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//guarda el id del jugador conectado
 	public void getUID(){
-		iniciado();
 		if(FB.IsLoggedIn){
 			uid = FB.UserId;
 			Debug.Log("obsadexFacebook: user " + uid);
@@ -77,7 +75,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//invita a los amigos: la primera vez gana 1000 monedas
 	public void inviteFriends(){
-		iniciado();
 		if(!FB.IsLoggedIn){
 			Debug.Log("obsadexFacebook: nobody signed in to invite friends");
 			return;
@@ -95,7 +92,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//puntajes de los amigos, el mejor primero, en rankingData
 	public void getScores(){
-		iniciado();
 		if(!FB.IsLoggedIn){
 			nologeado = true;
 			return;
@@ -123,7 +119,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//envia el puntaje total
 	public IEnumerator scoreSubmit(int total){
-		iniciado();
 		if(!FB.IsLoggedIn)
 			yield break;
 		bool respondio = false;
@@ -136,7 +131,6 @@ public class obsadexFacebook : MonoBehaviour {
 
 	//comparte el puntaje de una cancion: si se publica, gana las monedas
 	public IEnumerator shareScore(int score, int coins, string cancion){
-		iniciado();
 		if(!FB.IsLoggedIn){
 			compartido = 1;
 			yield break;
@@ -160,11 +154,6 @@ public class obsadexFacebook : MonoBehaviour {
 	//like a una pagina del "about": la primera vez pide abrir la pagina, al volver mira si quedo gustada
 	public IEnumerator shareLike(string url, bool primera){
 		int pagina = numeroPagina(url);
-		if(pagina == 0){
-			Debug.LogError("obsadexFacebook: unknown page " + url);
-			yield break;
-		}
-		iniciado();
 		ponePeticion(pagina, 3);
 		yield return null;
 		if(!FB.IsLoggedIn){
@@ -191,11 +180,6 @@ public class obsadexFacebook : MonoBehaviour {
 		}else{
 			ponePeticion(pagina, 2);
 		}
-	}
-
-	private void iniciado(){
-		if(!FB.IsInitialized)
-			init();
 	}
 
 	private int numeroPagina(string url){

@@ -62,7 +62,7 @@ public partial class UniSwfControl : MonoBehaviour {
 		if (plus == 0) {
 			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).visible=false;
 		} else {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<TextField>("texto").text=Convert.ToString(plus*100)+"%";
+			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<TextField>("texto").text=(plus*100).ToString("G7")+"%";
 		}
 
 		if (puntaje == 0) {
