@@ -32,18 +32,24 @@ namespace Example
 			if (songs != null) return songs;
 			songs = new Dictionary<string, float>();
 			for (int n = 1; n <= 21; n++) {
-				Type chart = typeof(CoreSystem).Assembly.GetType("S" + n);
 				float last = 0;
 				foreach (string difficulty in new[] { "easy", "normal", "hard" }) {
-					object song = Activator.CreateInstance(chart);
-					chart.GetMethod(difficulty).Invoke(song, null);
-					float[,] notas = (float[,])chart.GetField("notas").GetValue(song);
+					float[,] notas = Chart(n, difficulty);
 					for (int i = 0; i < notas.GetLength(0) && notas[i, 0] != -1; i++)
 						last = Math.Max(last, notas[i, 0] + notas[i, 2]);
 				}
 				songs["Canciones/S" + n] = last + SongMargin;
 			}
 			return songs;
+		}
+
+		// a song's chart as CoreSystem.inicializaCancion loads it: new S<n>, then easy(), normal() or hard()
+		public static float[,] Chart(int song, string difficulty)
+		{
+			Type chart = typeof(CoreSystem).Assembly.GetType("S" + song);
+			object instance = Activator.CreateInstance(chart);
+			chart.GetMethod(difficulty).Invoke(instance, null);
+			return (float[,])chart.GetField("notas").GetValue(instance);
 		}
 
 		// The timelines' animations: a clip playing from its playhead ("path@label" or "path@frame") reaches a label

@@ -1,4 +1,4 @@
-using System;
+using Example;
 using Xunit;
 
 // the engine and the game keep static state: one test at a time
@@ -6,21 +6,12 @@ using Xunit;
 
 public class ChartTests
 {
-	// as CoreSystem.inicializaCancion loads a song: new, then easy(), normal() or hard()
-	static float[,] Carga(int cancion, string dificultad)
-	{
-		Type tipo = typeof(CoreSystem).Assembly.GetType("S" + cancion);
-		object sonido = Activator.CreateInstance(tipo);
-		tipo.GetMethod(dificultad).Invoke(sonido, null);
-		return (float[,])tipo.GetField("notas").GetValue(sonido);
-	}
-
 	[Fact]
 	public void EverySongsThreeChartsHoldNotesUpToTheEndMarker()
 	{
 		for (int cancion = 1; cancion <= 21; cancion++) {
 			foreach (string dificultad in new[] { "easy", "normal", "hard" }) {
-				float[,] notas = Carga(cancion, dificultad);
+				float[,] notas = MissingArt.Chart(cancion, dificultad);
 				bool enBlanco = cancion == 6 || cancion == 13 || (cancion == 19 && dificultad == "normal");
 				string cual = "S" + cancion + "." + dificultad;
 				int i = 0;
@@ -42,7 +33,7 @@ public class ChartTests
 	[Fact]
 	public void S15PutsEachNoteInItsRow()
 	{
-		float[,] notas = Carga(15, "easy");
+		float[,] notas = MissingArt.Chart(15, "easy");
 		Assert.Equal(new float[] { 4.4f, 3f, 0f, 0f, 0f }, new[] { notas[1, 0], notas[1, 1], notas[1, 2], notas[1, 3], notas[1, 4] });
 	}
 }

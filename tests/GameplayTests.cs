@@ -28,16 +28,7 @@ public class GameplayTests
 		g.Step();
 		core = GameObject.Find("Guitarra").GetComponent<CoreSystem>();
 		cancion = GameObject.Find("SonidoCancionGuitarra").GetComponent<AudioSource>();
-		chart = Carga(numCancion, dificultad);
-	}
-
-	// the chart as the song's class holds it, before CoreSystem shifts it
-	static float[,] Carga(int numCancion, int dificultad)
-	{
-		Type tipo = typeof(CoreSystem).Assembly.GetType("S" + numCancion);
-		object sonido = Activator.CreateInstance(tipo);
-		tipo.GetMethod(new[] { "", "easy", "normal", "hard" }[dificultad]).Invoke(sonido, null);
-		return (float[,])tipo.GetField("notas").GetValue(sonido);
+		chart = MissingArt.Chart(numCancion, new[] { "", "easy", "normal", "hard" }[dificultad]);	// as the song's class holds it, before CoreSystem shifts it
 	}
 
 	float Beat(int nota) { return chart[nota, 0] + core.delayCancion[staticVars.numCancion]; }

@@ -191,10 +191,7 @@ namespace UnityEngine
 		{
 			c.owner = go;
 			go.components.Add(c);
-			if (!go.asset) {
-				if (c is MonoBehaviour mb) behaviours.Add(mb);
-				if (c is AudioSource || c is Animation) ticking.Add(c);
-			}
+			if (!go.asset) Track(c);
 			c.Attached();
 			if (!go.asset && c is MonoBehaviour b) Call(b, "Awake");
 			return c;
@@ -210,6 +207,12 @@ namespace UnityEngine
 			foreach (Component k in go.components.ToArray()) DestroyComponent(k);
 			go.destroyed = true;
 			go.transform.SetParentLocal(null);
+		}
+		// a scene's component: scripts get their calls, sources and animations run on game time
+		static void Track(Component c)
+		{
+			if (c is MonoBehaviour b) behaviours.Add(b);
+			if (c is AudioSource || c is Animation) ticking.Add(c);
 		}
 		static void DestroyComponent(Component c)
 		{
@@ -243,8 +246,8 @@ namespace UnityEngine
 				k.destroyed = false;
 				k.Cloned();
 				go.components.Add(k);
-				if (k is MonoBehaviour b) { b.started = false; behaviours.Add(b); woken.Add(b); }
-				if (k is AudioSource || k is Animation) ticking.Add(k);
+				Track(k);
+				if (k is MonoBehaviour b) { b.started = false; woken.Add(b); }
 			}
 			foreach (Transform child in src.transform.children.ToArray())
 				if (!child.destroyed) CloneObject(child.gameObject, go.transform, child.gameObject.name, woken);

@@ -169,16 +169,10 @@ public static class staticVars {
 		float[] mundos = {0.99f, 0.99f};
 		//monedas: 0 ofertas gratis, 1 a 6 los paquetes de 6000, 25000, 75000, 170000, 400000 y 900000
 		float[] monedas = {0, 0.99f, 2.99f, 4.99f, 9.99f, 19.99f, 39.99f};
+		float[][] categorias = {null, mejoras, guitarras, trajes, mundos, monedas};
 		precios_store = new float[6, 14];
-		for(int i = 0; i < mejoras.Length; i++)
-			precios_store[1, i] = mejoras[i];
-		for(int i = 0; i < guitarras.Length; i++)
-			precios_store[2, i] = guitarras[i];
-		for(int i = 0; i < trajes.Length; i++)
-			precios_store[3, i] = trajes[i];
-		for(int i = 0; i < mundos.Length; i++)
-			precios_store[4, i] = mundos[i];
-		for(int i = 0; i < monedas.Length; i++)
-			precios_store[5, i] = monedas[i];
+		for(int c = 1; c < categorias.Length; c++)
+			for(int i = 0; i < categorias[c].Length; i++)
+				precios_store[c, i] = categorias[c][i];
 	}
 }
