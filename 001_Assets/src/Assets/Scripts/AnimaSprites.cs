@@ -39,7 +39,7 @@ public class AnimaSprites : MonoBehaviour {
 		if(entrado == 0){
 			entrado = 1;
 			acumulado = 0;
-			if(cF < 1 || cF > cuadros)
+			if(cF < 1 || cF > cuadros || (!Loop && stop > 0 && cF >= stop))
 				cF = 1;
 			muestra();
 			return;
