@@ -530,7 +530,7 @@ public class CoreSystem : MonoBehaviour {
 				coinsGanadoAux = Random.Range(40,100);	
 			}else{
 				coinsGanadoAux -= PlayerPrefs.GetInt(staticVars.dificultad + "COINS" + staticVars.numCancion);
-				PlayerPrefs.SetInt(staticVars.dificultad + "COINS" + staticVars.numCancion,coinsGanadoAux);
+				PlayerPrefs.SetInt(staticVars.dificultad + "COINS" + staticVars.numCancion,coinsGanadoAux + PlayerPrefs.GetInt(staticVars.dificultad + "COINS" + staticVars.numCancion));
 				coinsGanadoAux += Random.Range(30,80);
 			}
 		}else{
@@ -1523,10 +1523,10 @@ public class CoreSystem : MonoBehaviour {
 				}
 			}
 		}
-		contadorBackup --;
 		if(contadorBackup <= 0){
 			missCombo();
 		}else{
+			contadorBackup --;
 			staticVars.conteoNotasMiss ++;	
 		}
 		notaLargaMiss(index,false);
