@@ -63,6 +63,8 @@ public class DownloadObbExample : MonoBehaviour
 
 			if (www.error != null){
 				Debug.Log("wwww error "+www.error);
+				downloadStarted=false;
+				StartCoroutine (CoroutineLoadLevel ());
 			}
 			else
 			{
