@@ -162,7 +162,7 @@ namespace Example
 				case "tap": Tap(); return "";
 				case "click": if (rest.Length == 0) { Engine.MouseDown(0); Step(); } else Click(rest); return "";
 				case "drag": Drag(w[1], Number(w, 2), w.Length > 3 ? (int)Number(w, 3) : 10); return "";
-				case "goto": Goto(w[1], w[2]); return "";
+				case "goto": Goto(w.Length > 2 ? rest.Substring(0, rest.Length - w[w.Length - 1].Length).Trim() : w[1], w[Math.Max(2, w.Length - 1)]); return "";
 				case "show": return Show(rest.Length == 0 ? null : rest);
 				case "like": Engine.Away = url => { FB.jugadorDaLike(url); Engine.Away = null; }; return "";
 				default: return "unknown command: " + w[0] + "\n";
