@@ -373,8 +373,7 @@ public class ApretaNota : MonoBehaviour
 		}
 		if (!staticVars.alFinal && elCore.empezarJuego && laCancion.time > 2f)
 		{
-			elCore.contadorBackup--;
-			if (elCore.contadorBackup <= 0)
+			if (elCore.contadorBackup-- <= 0)
 			{
 				missCombo();
 			}
