@@ -116,6 +116,14 @@ public class GameplayTests
 		Assert.Equal(0, staticVars.pua1);
 		Assert.Equal(0, PlayerPrefs.GetInt("pua1"));
 		Assert.Equal(1, PlayerPrefs.GetInt("pedal2"));
+
+		// the one backup note forgives the first missed note: the streak and the energy stay
+		Toca(0, 3);
+		int energia = staticVars.energia;
+		Hasta(Beat(5) - 0.05f);
+		Assert.Equal(1, staticVars.conteoNotasMiss);
+		Assert.Equal(4, staticVars.streak);
+		Assert.Equal(energia, staticVars.energia);
 		Assert.Empty(Engine.Errors);
 	}
 
@@ -303,5 +311,12 @@ public class GameplayTests
 		g.Click("_YOUROCK/mc/b1");
 		Assert.Equal("mainMenu", Engine.Level);
 		Assert.Empty(Engine.Errors);
+
+		// cleared again over a record of 300 coins: pays what it beats the record by, and keeps the new record
+		Juega(1, 1, () => PlayerPrefs.SetInt("1COINS1", 300));
+		Toca(0, 104, 8, 32, 35, 38, 48);
+		Espera(() => Muestra("_YOUROCK"), 10, "the results");
+		Assert.InRange(int.Parse(g.Text("_YOUROCK/mc/mc16/texto")), 100 + 30, 149 + 79);
+		Assert.InRange(PlayerPrefs.GetInt("1COINS1"), 400, 449);
 	}
 }
