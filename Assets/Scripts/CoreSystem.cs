@@ -2580,7 +2580,7 @@ public class CoreSystem : MonoBehaviour {
 		staticVars.combo = combo;
 		staticVars.energia = energia;		
 		staticVars.cicloCancion = aux1 + 1;
-		staticVars.numCancion = aux2 + 1 + 0;
+		staticVars.numCancion = aux2 + 1;
 		inicializar();
 		
 		scoreAux = score;

@@ -10,7 +10,7 @@ public partial class UniSwfControl : MonoBehaviour {
 
 	void updateitemsStore(string zz){
 		float plus=0;
-		int musica=10+0;
+		int musica=10;
 		int puntaje=0;
 		switch (staticVars.guitarraEquipada) {
 		case 1://nueva G

@@ -2,6 +2,6 @@ using UnityEngine;
 
 public partial class S5 {
 	//ARRAY PARA NOTAS
-	public float [,] notas = new float[600-512+512,8];
-	public float[] largoStar = new float[600-512+512];
+	public float [,] notas = new float[600,8];
+	public float[] largoStar = new float[600];
 }
