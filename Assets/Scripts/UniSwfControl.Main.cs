@@ -222,6 +222,6 @@ public partial class UniSwfControl : MonoBehaviour
     void detenerCutScene(CEvent e)
     {
         GameObject.Find("LOOP MAIN MENU").GetComponent<AudioSource>().Play();
-        stage.removeChild((DisplayObject)((DisplayObject)((MovieClip)e.target)).parent);
+        stage.removeChild(((MovieClip)e.target).parent);
     }
 }

@@ -54,27 +54,27 @@ public partial class UniSwfControl : MonoBehaviour {
 		if (staticVars.pedal2 >= 1) {
 			musica+=4;
 		}
-		((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).visible=true;
-		((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).visible=true;
-		((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).visible=true;		
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=true;
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=true;
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=true;		
 
 
 		if (plus == 0) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).visible=false;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=false;
 		} else {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<TextField>("texto").text=(plus*100).ToString("G7")+"%";
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<TextField>("texto").text=(plus*100).ToString("G7")+"%";
 		}
 
 		if (puntaje == 0) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).visible=false;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=false;
 		} else {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).getChildByName<TextField>("texto").text=Convert.ToString(puntaje);
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<TextField>("texto").text=Convert.ToString(puntaje);
 		}
 
 		if (musica <= 10) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).visible=false;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=false;
 		} else {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).getChildByName<TextField>("texto").text=Convert.ToString(musica-10)+"s";
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<TextField>("texto").text=Convert.ToString(musica-10)+"s";
 		}
 
 		int totalplus = 0;
@@ -105,24 +105,24 @@ public partial class UniSwfControl : MonoBehaviour {
 			totalmusica+=staticVars.pedal2;
 		} 
 
-		((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<MovieClip>("cantidad")).visible=false;
-		((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).getChildByName<MovieClip>("cantidad")).visible=false;
-		((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).getChildByName<MovieClip>("cantidad")).visible=false;
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=false;
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=false;
+		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=false;
 
 		if (totalplus != 0) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<MovieClip>("cantidad")).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u1"))).getChildByName<MovieClip>("cantidad")).getChildByName<TextField>("texto").text=Convert.ToString(totalplus);
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalplus);
 		}
 		if (totalpuntaje != 0) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).getChildByName<MovieClip>("cantidad")).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u2"))).getChildByName<MovieClip>("cantidad")).getChildByName<TextField>("texto").text=Convert.ToString(totalpuntaje);
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalpuntaje);
 		}
 		if (totalmusica != 0) {
-			((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).getChildByName<MovieClip>("cantidad")).visible=true;
-			((DisplayObject)((DisplayObject)((DisplayObject)((DisplayObject)MainMC.getChildByName<MovieClip>(zz)).getChildByName<MovieClip>("u3"))).getChildByName<MovieClip>("cantidad")).getChildByName<TextField>("texto").text=Convert.ToString(totalmusica);
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalmusica);
 		}	
 	}
 
@@ -131,7 +131,7 @@ public partial class UniSwfControl : MonoBehaviour {
 			this.enStore=false;
 			GameObject.Find ("selectSound").GetComponent<AudioSource> ().Play ();
 			this.MainMC.getChildByName<MovieClip> ("btn_x2").removeEventListener (MouseEvent.MOUSE_UP, new EventDispatcher.EventCallback (this.volverStore));
-			((MovieClip)this.MainMC.getChildByName<MovieClip>("laStore").getChildByName<MovieClip>("items")).removeEventListener (MouseEvent.MOUSE_DOWN, new EventDispatcher.EventCallback (this.bajaMouse));
+			this.MainMC.getChildByName<MovieClip>("laStore").getChildByName<MovieClip>("items").removeEventListener (MouseEvent.MOUSE_DOWN, new EventDispatcher.EventCallback (this.bajaMouse));
 			this.MainMC.removeEventListener (MouseEvent.MOUSE_UP, new EventDispatcher.EventCallback(this.subeMouse));
 			this.MainMC.getChildByName<MovieClip> ("laStore").getChildByName<MovieClip> ("cat1").removeEventListener (MouseEvent.MOUSE_UP, new EventDispatcher.EventCallback (this.compraU1));
 			this.MainMC.getChildByName<MovieClip> ("laStore").getChildByName<MovieClip> ("cat2").removeEventListener (MouseEvent.MOUSE_UP, new EventDispatcher.EventCallback (this.compraU2));
