@@ -16,7 +16,7 @@ namespace Example
 		{
 			switch (scene) {
 			case "Boot":
-				Obj("Downloader").AddComponent<DownloadObbExample>();
+				Obj("Downloader").AddComponent<InitialObbDownloader>();
 				break;
 			case "Intro":
 				Obj("Intro").AddComponent<PlayVideo>();

@@ -14,7 +14,7 @@ public class HiloTests
 	[Fact]
 	public void HiloRunsPausesResumesAndStops()
 	{
-		hilosKarate hilo = new hilosKarate(Cuenta());
+		hilo hilo = new hilo(Cuenta());
 		Assert.True(hilo.MoveNext());
 		Assert.Equal(1, hilo.Current);
 

@@ -137,7 +137,7 @@ public class CoreSystem : MonoBehaviour {
 	public int notasBackup;
 	public int contadorBackup;
 	
-	private Material sss;
+	private Material materialGuitarraPlano;
 	
 	private void posInicialesNotas(){
 		//inicializo las posiciones de las notas en coordenadas de WORLD del unity
@@ -676,7 +676,7 @@ public class CoreSystem : MonoBehaviour {
 	
 	
 	void Start() {		
-		sss = GameObject.Find("guitarraplano").renderer.material;
+		materialGuitarraPlano = GameObject.Find("guitarraplano").renderer.material;
 	
 		GameObject.Find("tip").GetComponent<MovieClipBehaviour>().movieClip.getChildByName<TextField>("texto").text = Textos.TIP[Textos.ELTIP];
 		obsadexFacebook.Instance.compartido = 0;
@@ -1892,7 +1892,7 @@ public class CoreSystem : MonoBehaviour {
 					}
 					
 					//el movimiento de la luz roja
-					float valorY = sss.mainTextureOffset.y;
+					float valorY = materialGuitarraPlano.mainTextureOffset.y;
 					float x1 = 0;
 					float y1 = 0;
 					
@@ -1901,7 +1901,7 @@ public class CoreSystem : MonoBehaviour {
 					float m = (y2 - y1)/(x2 - x1);
 					float yy = m * posicionlineaguitarra - m * x1 + y1;
 					posicionlineaguitarra += Time.smoothDeltaTime;
-					yy *= sss.mainTextureScale.y;
+					yy *= materialGuitarraPlano.mainTextureScale.y;
 					
 					float velocidad = yy;
 					valorY = velocidad % 1;
@@ -1911,7 +1911,7 @@ public class CoreSystem : MonoBehaviour {
 						valorY = 0;
 					}
 					
-					sss.mainTextureOffset = new Vector2(sss.mainTextureOffset.x, valorY);
+					materialGuitarraPlano.mainTextureOffset = new Vector2(materialGuitarraPlano.mainTextureOffset.x, valorY);
 					bool recienActivado = false;
 					if(!starPower && (staticVars.aumentaPelota >= 9)){
 						if(siempreStarPower || Input.GetKeyDown(staticVars.starPowerKey) || staticMenu.getjoyDown(staticVars.starPowerKeyG) || touch.aprete[4]){

@@ -1,6 +1,6 @@
 using System.Collections;
 using UnityEngine;
-public class DownloadObbExample : MonoBehaviour 
+public class InitialObbDownloader : MonoBehaviour 
 {
 	string mainPath;
 	string expPath;

@@ -13,8 +13,8 @@ public partial class UniSwfControl : MonoBehaviour
         {
             newGame = MainMC.getChildByName<MovieClip>("btn_1");
             newGame.getChildByName<MovieClip>("t1").getChildByName<TextField>("texto").text = Textos.PLAY;
-            yuisy = MainMC.getChildByName<MovieClip>("btn_2");
-            yuisy.getChildByName<MovieClip>("t1").getChildByName<TextField>("texto").text = Textos.ABOUT;
+            about = MainMC.getChildByName<MovieClip>("btn_2");
+            about.getChildByName<MovieClip>("t1").getChildByName<TextField>("texto").text = Textos.ABOUT;
             ranking = MainMC.getChildByName<MovieClip>("btn_3");
             ranking.getChildByName<MovieClip>("t1").getChildByName<TextField>("texto").text = Textos.RANK;
             Store = MainMC.getChildByName<MovieClip>("btn_4");
@@ -66,7 +66,7 @@ public partial class UniSwfControl : MonoBehaviour
             MainMC.getChildByName<MovieClip>("panelOP").getChildByName<MovieClip>("menosvolume").addEventListener(MouseEvent.MOUSE_DOWN,bajaVolumen);
             MainMC.getChildByName<MovieClip>("panelOP").getChildByName<MovieClip>("reset").addEventListener(MouseEvent.MOUSE_DOWN,resetGameplay);
             newGame.addEventListener(MouseEvent.MOUSE_UP, NewGame);
-            yuisy.addEventListener(MouseEvent.MOUSE_UP, Yuisy);
+            about.addEventListener(MouseEvent.MOUSE_UP, About);
             ranking.addEventListener(MouseEvent.MOUSE_UP, rank);
             Store.addEventListener(MouseEvent.MOUSE_UP, store);
             eventosAgregados = true;

@@ -28,7 +28,7 @@ public partial class UniSwfControl : MonoBehaviour
 		accion = 1;
 	}
 
-	void Yuisy(pumpkin.events.CEvent e)
+	void About(pumpkin.events.CEvent e)
 	{
 		GameObject.Find("selectSound").GetComponent<AudioSource>().Play();
 		llamarAbout();

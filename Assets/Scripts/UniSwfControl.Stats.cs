@@ -148,7 +148,7 @@ public partial class UniSwfControl : MonoBehaviour
 	{
 		GameObject.Find("selectSound").GetComponent<AudioSource>().Play();
 		this.newGame.removeEventListener(MouseEvent.MOUSE_UP, NewGame);
-		this.yuisy.removeEventListener(MouseEvent.MOUSE_UP, Yuisy);
+		this.about.removeEventListener(MouseEvent.MOUSE_UP, About);
 		this.ranking.removeEventListener(MouseEvent.MOUSE_UP, rank);
 		this.Store.removeEventListener(MouseEvent.MOUSE_UP, store);
 		((MovieClip)MainMC.getChildByName("fb")).removeEventListener(MouseEvent.MOUSE_UP, fbInviteFriends);

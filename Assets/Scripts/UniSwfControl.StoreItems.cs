@@ -8,7 +8,7 @@ using pumpkin.events;
 
 public partial class UniSwfControl : MonoBehaviour {
 
-	void updateitemsStore(string zz){
+	void updateitemsStore(string upgrades){
 		float plus=0;
 		int musica=10;
 		int puntaje=0;
@@ -54,27 +54,27 @@ public partial class UniSwfControl : MonoBehaviour {
 		if (staticVars.pedal2 >= 1) {
 			musica+=4;
 		}
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=true;
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=true;
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=true;		
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").visible=true;
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").visible=true;
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").visible=true;		
 
 
 		if (plus == 0) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=false;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").visible=false;
 		} else {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<TextField>("texto").text=(plus*100).ToString("G7")+"%";
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").getChildByName<TextField>("texto").text=(plus*100).ToString("G7")+"%";
 		}
 
 		if (puntaje == 0) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=false;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").visible=false;
 		} else {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<TextField>("texto").text=Convert.ToString(puntaje);
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").getChildByName<TextField>("texto").text=Convert.ToString(puntaje);
 		}
 
 		if (musica <= 10) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=false;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").visible=false;
 		} else {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<TextField>("texto").text=Convert.ToString(musica-10)+"s";
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").getChildByName<TextField>("texto").text=Convert.ToString(musica-10)+"s";
 		}
 
 		int totalplus = 0;
@@ -105,24 +105,24 @@ public partial class UniSwfControl : MonoBehaviour {
 			totalmusica+=staticVars.pedal2;
 		} 
 
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=false;
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=false;
-		MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=false;
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=false;
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=false;
+		MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=false;
 
 		if (totalplus != 0) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalplus);
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u1").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalplus);
 		}
 		if (totalpuntaje != 0) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalpuntaje);
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u2").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalpuntaje);
 		}
 		if (totalmusica != 0) {
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=true;
-			MainMC.getChildByName<MovieClip>(zz).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalmusica);
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").visible=true;
+			MainMC.getChildByName<MovieClip>(upgrades).getChildByName<MovieClip>("u3").getChildByName<MovieClip>("cantidad").getChildByName<TextField>("texto").text=Convert.ToString(totalmusica);
 		}	
 	}
 

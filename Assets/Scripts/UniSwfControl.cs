@@ -21,7 +21,7 @@ public partial class UniSwfControl : MonoBehaviour {
 	
 	
 	pumpkin.display.MovieClip newGame;
-	pumpkin.display.MovieClip yuisy;
+	pumpkin.display.MovieClip about;
 	pumpkin.display.MovieClip ranking;
 	pumpkin.display.MovieClip Store;
 	pumpkin.display.MovieClip easy;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 namespace hilos {
-    public class hilosKarate : IEnumerator
+    public class hilo : IEnumerator
     {
-        public hilosKarate(IEnumerator coroutine) 
+        public hilo(IEnumerator coroutine) 
         { 
             Hilos = coroutine;
             Estado = hiloEstado.Corriendo;
